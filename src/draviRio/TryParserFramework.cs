@@ -1,0 +1,17 @@
+// minimal Code to overcome the missing TryParse interface definition of .NET 3.5
+
+namespace draviRio
+{
+	// TryParse does not have a common base so we have to implement it ourselves
+	public interface ITryParser
+	{
+		// redefined as non-static method that goes to the static one instead
+		bool TryParse(string input, out object value);
+	}
+
+	/// <summary>
+	/// Matches the shape of the static TryParse methods, so one of them can be passed as a delegate
+	/// and wrapped behind ITryParser.
+	/// </summary>
+	public delegate bool TryParseMethod<T>(string input, out T value);
+}
