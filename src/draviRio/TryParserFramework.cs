@@ -14,4 +14,25 @@ namespace draviRio
 	/// and wrapped behind ITryParser.
 	/// </summary>
 	public delegate bool TryParseMethod<T>(string input, out T value);
+
+	/// <summary>
+	/// Wraps one static TryParse method behind ITryParser.
+	/// </summary>
+	public class TryParser<T> : ITryParser
+	{
+		private readonly TryParseMethod<T> _tryParseMethod;
+
+		public TryParser(TryParseMethod<T> tryParseMethod)
+		{
+			_tryParseMethod = tryParseMethod;
+		}
+
+		public bool TryParse(string input, out object value)
+		{
+			T parsed;
+			bool result = _tryParseMethod(input, out parsed);
+			value = parsed;
+			return result;
+		}
+	}
 }
