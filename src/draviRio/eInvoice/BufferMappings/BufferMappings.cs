@@ -291,10 +291,6 @@ namespace draviRio.eInvoice.BufferMappings
 
 		public class Steuernummer : BufferFieldMappings
 		{
-			/// <summary>
-			/// Both constructors of this table are public, in the reverse order of the other
-			/// tables; the behaviour is the same.
-			/// </summary>
 			public Steuernummer() : base("1001", "Steuernummer")
 			{
 			}
